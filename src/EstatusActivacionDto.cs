@@ -1,4 +1,3 @@
-using ControlRH.Shared.Model.DB.ControlRH;
 
 namespace ControlRH.Shared.Dto
 {
